@@ -5,7 +5,6 @@ using System_meeter_ext.app_classes;
 using System.Management;
 using System.ServiceProcess;
 using System.Security.Principal;
-using System_meeter_ext.app_windows;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Drawing2D;
 using System.DirectoryServices;

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
-using System_meeter_ext.GlobleStructures;
-using static System_meeter_ext.GlobleStructures.gs_stuff;
 
 namespace System_meeter_ext.UC_models
 {

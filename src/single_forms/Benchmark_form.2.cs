@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using System_meeter_ext.special;
-using static System_meeter_bar_extendet.special.Serial_Port_Handler_new.Serial_Port_main_loop;
-using static System_meeter_bar_extendet.special.Logger;
-using static System_meeter_ext.special.Configiurator;
 using System.Runtime.Remoting.Messaging;
 
 
