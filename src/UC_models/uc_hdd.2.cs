@@ -1689,7 +1689,7 @@ namespace System_meeter_ext.UC_models
                 // appears at most once while this control exists, however often the refresh runs.
                 if (already_asked == false)
                 {
-                    MessageBox.Show("Es wurden mehr als 14 Speicherschnittstellen gefunden.\n\nLeider können nicht mehr als 14 dargestellt werden.\nBei Bedarf bitte Mitteilung an: feedback@sysmeter.example.");
+                    MessageBox.Show("Es wurden mehr als 30 Speicherschnittstellen gefunden.\n\nLeider können nicht mehr als 30 dargestellt werden.\nBei Bedarf bitte Mitteilung an: feedback@sysmeter.example.");
                     already_asked = true;
                 }
             }
