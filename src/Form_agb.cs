@@ -13,10 +13,10 @@ namespace System_meeter_ext{
         {
             if (rB_SMB.Checked == true)
             {
-                this.Close();
                 // The flag must already be true when FormClosed runs, or that handler ends the
                 // application.
                 app_classes.visual_facts.agb_accepted_public = true;
+                this.Close();
                 
 
             } else if (rB_SIC.Checked == true)

@@ -466,11 +466,11 @@ namespace System_meeter_ext.single_forms
                         Process.Start(sd.FileName);
                     }
 
-                    // In SIC mode, finishing a report ends the whole application. Otherwise only
-                    // this form closes.
+                    // In SIC mode, finishing a report ends the whole process, including the
+                    // hidden agreement dialog's modal loop. Otherwise only this form closes.
                     if (visual_facts.SIC_mode_public)
                     {
-                        Application.Exit();
+                        Environment.Exit(0);
                     }
                     else
                     {
@@ -485,10 +485,10 @@ namespace System_meeter_ext.single_forms
 
         private void System_report_form_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Closing the form in any other way in SIC mode also ends the application.
+            // Closing the form in any other way in SIC mode also ends the process.
             if (visual_facts.SIC_mode_public)
             {
-                Application.Exit();
+                Environment.Exit(0);
             }
             else
             {
