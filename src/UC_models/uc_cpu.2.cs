@@ -56,14 +56,13 @@ namespace System_meeter_ext.UC_models
         // Memory counters start in both modes, because the RAM panel is always part of this
         // control.
         InitialisierePerformanceCounter_RAM();
-        // The row 0 and total workers start before their counters exist in every case, and row 0
-        // always runs even in total mode. The total counter is only created a few lines below.
+        // Created in both modes, so the worker watching the mode switch has total data either way.
+        InitialisierePerformanceCounter_total();//total core
+        // The row 0 and total workers start only after their counters exist, and row 0 always
+        // runs even in total mode.
         backgroundWorker_for_cpu_usage_1.RunWorkerAsync();
         backgroundWorker_for_cpu_usage_total.RunWorkerAsync();
         backgroundWorker_get_cpu_tact_numbers.RunWorkerAsync();
-
-        // Created in both modes, so the worker watching the mode switch has total data either way.
-        InitialisierePerformanceCounter_total();//total core
 
         //
         //add a new background here to get the information on total cpu usage all at once when the E mode in p mode swaps 
