@@ -2091,5 +2091,58 @@ namespace System_meeter_ext.single_forms
             kill_timer = 0;
 
         }
+
+        /// <summary>
+        /// Reads the total load over all logical processors.
+        /// </summary>
+        private void InitialisierePerformanceCounter_total()
+        {
+            cpuCounter_all = new System.Diagnostics.PerformanceCounter("Processor", "% Processor Time", "_Total");
+        }
+
+        /// <summary>
+        /// Writes the total load once a second for lab_current_total_cpu_load until the window
+        /// closes. The first sample of the counter reads 0.
+        /// </summary>
+        private void backgroundWorker_total_cpu_performence_DoWork(object sender, DoWorkEventArgs e)
+        {
+            while (!backgroundWorker_total_cpu_performence.CancellationPending)
+            {
+                colletion_usage_numbers.cpu_usage_all_public = (int)cpuCounter_all.NextValue();
+                System.Threading.Thread.Sleep(1000);
+            }
+        }
+
+        private void Benchmark_form_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            backgroundWorker_total_cpu_performence.CancelAsync();
+        }
+
+        /// <summary>
+        /// Guards benchmark_points, which every load thread adds to: ulong has no Interlocked
+        /// in .NET 4.8.
+        /// </summary>
+        static readonly object benchmark_points_lock = new object();
+
+        /// <summary>
+        /// One load thread: while the run lasts, hashes the same 4 KB block again and again and
+        /// counts one point per hash. It returns when benchmark_is_running drops and touches no
+        /// control.
+        /// </summary>
+        private void benchmark_load_and_count()
+        {
+            byte[] block = new byte[4096];
+            using (SHA256 hash = SHA256.Create())
+            {
+                while (ext_data_collection.benchmark_is_running)
+                {
+                    hash.ComputeHash(block);
+                    lock (benchmark_points_lock)
+                    {
+                        ext_data_collection.benchmark_points++;
+                    }
+                }
+            }
+        }
     }
 }
