@@ -148,7 +148,7 @@ namespace System_meeter_ext
                     panel_gpu_meeter.Controls.Add(uc_collection[3]);
 
                     // Example: a CPU size of 100 puts the GPU panel at y = 133.
-                    panel_gpu_meeter.Location = new System.Drawing.Point(2, (app_classes.visual_facts.cpu_meeter_size_public + 33));            //==> 33 = Titel-Height
+                    panel_gpu_meeter.Location = new System.Drawing.Point(2, (panel_cpu_meeter.Height + 33));            //==> 33 = Titel-Height
                     panel_gpu_meeter.Height = app_classes.visual_facts.gpu_meeter_size_public;
                 }
                 else //=> form_mode_active == true
@@ -177,7 +177,7 @@ namespace System_meeter_ext
                     panel_hdd_meeter.Controls.Add(uc_collection[1]);
 
                     // Example: CPU 100 and GPU 80 put the HDD panel at y = 213.
-                    panel_hdd_meeter.Location = new System.Drawing.Point(2, (app_classes.visual_facts.cpu_meeter_size_public + app_classes.visual_facts.gpu_meeter_size_public + 33));
+                    panel_hdd_meeter.Location = new System.Drawing.Point(2, (panel_cpu_meeter.Height + panel_gpu_meeter.Height + 33));
                     panel_hdd_meeter.Height = app_classes.visual_facts.hdd_meeter_size_public;
                 }
                 else //=> form_mode_active == true
@@ -207,7 +207,7 @@ namespace System_meeter_ext
 
                     // The HDD size is added on top. CPU 100, GPU 80 and HDD 90 put the network
                     // panel at y = 303.
-                    panel_network_meeter.Location = new System.Drawing.Point(2, (app_classes.visual_facts.cpu_meeter_size_public + app_classes.visual_facts.gpu_meeter_size_public + app_classes.visual_facts.hdd_meeter_size_public + 33));
+                    panel_network_meeter.Location = new System.Drawing.Point(2, (panel_cpu_meeter.Height + panel_gpu_meeter.Height + panel_hdd_meeter.Height + 33));
                     panel_network_meeter.Height = app_classes.visual_facts.network_meeter_size_public;
                 }
                 else
