@@ -113,18 +113,24 @@ namespace System_meeter_ext.app_classes
             return Environment.ProcessorCount;
         }
 
+        /// <summary>
+        /// The property summed over all processors.
+        /// </summary>
+        static int wmi_processor_sum(string property)
+        {
+            int sum = 0;
+            foreach (object value in wmi_values("Win32_Processor", property)) { sum += Convert.ToInt32(value); }
+            return sum;
+        }
+
         public static int get_number_of_physical_cpu_cores()
         {
-            int cores = 0;
-            foreach (object value in wmi_values("Win32_Processor", "NumberOfCores")) { cores += Convert.ToInt32(value); }
-            return cores;
+            return wmi_processor_sum("NumberOfCores");
         }
 
         public static int get_number_of_activated_cpu_cores()
         {
-            int cores = 0;
-            foreach (object value in wmi_values("Win32_Processor", "NumberOfEnabledCore")) { cores += Convert.ToInt32(value); }
-            return cores;
+            return wmi_processor_sum("NumberOfEnabledCore");
         }
 
         public static string get_cpu_name()
@@ -174,7 +180,8 @@ namespace System_meeter_ext.app_classes
             colletion_usage_numbers.thread_speed_request_flag_received_public = true;
             try
             {
-                double maxSpeed = get_CPUSpeed_max();
+                // The CPU meter reads the maximum from WMI once at start.
+                double maxSpeed = colletion_usage_numbers.cpu_tack_max_public;
                 using (PerformanceCounter pc = new PerformanceCounter("Processor Information", "% Processor Performance", "0," + id))
                 {
                     // The first sample of this calculated counter reads 0.

@@ -92,13 +92,13 @@ namespace System.Management
         {
             var rows = new List<ManagementObject>();
             if (!Directory.Exists("/sys/class/drm")) return rows;
+            string ids = new[] { "/usr/share/misc/pci.ids", "/usr/share/hwdata/pci.ids" }.Select(Read).FirstOrDefault(t => t != null);
             foreach (string card in Directory.GetDirectories("/sys/class/drm").Where(d => Regex.IsMatch(Path.GetFileName(d), @"^card\d+$")).OrderBy(d => d))
             {
                 string uevent = Read(Path.Combine(card, "device", "uevent")) ?? "";
                 string driver = Regex.Match(uevent, @"DRIVER=(\S+)").Groups[1].Value;
                 Match pci = Regex.Match(uevent, @"PCI_ID=([0-9A-Fa-f]{4}):([0-9A-Fa-f]{4})");
                 string vendor = null, device = null;
-                string ids = new[] { "/usr/share/misc/pci.ids", "/usr/share/hwdata/pci.ids" }.Select(Read).FirstOrDefault(t => t != null);
                 if (pci.Success && ids != null)
                 {
                     Match v = Regex.Match(ids, "^" + pci.Groups[1].Value.ToLowerInvariant() + @"\s+(.+?)\r?$((?:\n\t.*|\n#.*)*)", RegexOptions.Multiline);
