@@ -384,7 +384,7 @@ namespace System_meeter_ext
                                 //-------------------------------------
 
                                 //CPU-SOLO=TRUE:
-                                if (app_classes.visual_facts.single_cpu_form_public == true) {
+                                if (cpu_form_mode_cache == true) {
                                     // No reference to the detached form is kept here, so it is
                                     // asked to close through this shared flag. The panel needs no
                                     // change because it was already collapsed when the meter was
@@ -393,6 +393,7 @@ namespace System_meeter_ext
                                 }
                                 else {
                                     //CPU-SOLO=FALSE:
+                                    uc_collection[0].Dispose();
                                     panel_cpu_meeter.Controls.Clear();
                                     uc_collection[0] = null;
 
@@ -406,7 +407,9 @@ namespace System_meeter_ext
                         }
 
                         //---------------------------------------------------------------------------(Solo-Form-State)
-                        if (cpu_form_mode_cache != app_classes.visual_facts.single_cpu_form_public) {
+                        if (cpu_form_mode_cache != app_classes.visual_facts.single_cpu_form_public && cpu_show_cache == true && app_classes.visual_facts.show_cpu_monitor_public == true) {
+                            // Only a meter shown before and after gets here. A show change is handled
+                            // above, closing by the old mode and opening by the new one.
                             // This runs after the show-state block in the same tick. Detaching
                             // clears the embedded control before the solo form opens, so the meter
                             // is not shown in both places. Re-embedding raises the close flag for
@@ -415,6 +418,7 @@ namespace System_meeter_ext
                                 //-------------------------------------
 
                                 //CPU-SOLO=TRUE:
+                                uc_collection[0].Dispose();
                                 panel_cpu_meeter.Controls.Clear();
                                 uc_collection[0] = null;
 
@@ -508,11 +512,12 @@ namespace System_meeter_ext
                                 //-------------------------------------
 
                                 //GPU-SOLO=TRUE:
-                                if (app_classes.visual_facts.single_gpu_form_public == true) {
+                                if (gpu_form_mode_cache == true) {
                                     app_classes.visual_facts.remote_kill_gpu_public = true;
                                 }
                                 else {
                                     //GPU-SOLO=FALSE:
+                                    uc_collection[3].Dispose();
                                     panel_gpu_meeter.Controls.Clear();
                                     uc_collection[3] = null;
 
@@ -526,11 +531,12 @@ namespace System_meeter_ext
                         }
 
                         //---------------------------------------------------------------------------(Solo-Form-State)
-                        if (gpu_form_mode_cache != app_classes.visual_facts.single_gpu_form_public) {
+                        if (gpu_form_mode_cache != app_classes.visual_facts.single_gpu_form_public && gpu_show_cache == true && app_classes.visual_facts.show_gpu_monitor_public == true) {
                             if (app_classes.visual_facts.single_gpu_form_public == true) {
                                 //-------------------------------------
 
                                 //GPU-SOLO=TRUE:
+                                uc_collection[3].Dispose();
                                 panel_gpu_meeter.Controls.Clear();
                                 uc_collection[3] = null;
 
@@ -619,11 +625,12 @@ namespace System_meeter_ext
                                 //-------------------------------------
 
                                 //HDD-SOLO=TRUE:
-                                if (app_classes.visual_facts.single_hdd_form_public == true) {
+                                if (hdd_form_mode_cache == true) {
                                     app_classes.visual_facts.remote_kill_hdd_public = true;
                                 }
                                 //HDD-SOLO=FALSE:
                                 else {
+                                    uc_collection[1].Dispose();
                                     panel_hdd_meeter.Controls.Clear();
                                     uc_collection[1] = null;
 
@@ -637,12 +644,13 @@ namespace System_meeter_ext
                         }
 
                         //---------------------------------------------------------------------------(Solo-Form-State)
-                        if (app_classes.visual_facts.single_hdd_form_public != hdd_form_mode_cache)
+                        if (app_classes.visual_facts.single_hdd_form_public != hdd_form_mode_cache && hdd_show_cache == true && app_classes.visual_facts.show_hdd_monitor_public == true)
                         {
                             if (app_classes.visual_facts.single_hdd_form_public == true) {
                                 //-------------------------------------
 
                                 //HDD-SOLO=TRUE:
+                                uc_collection[1].Dispose();
                                 panel_hdd_meeter.Controls.Clear();
                                 uc_collection[1] = null;
 
@@ -734,11 +742,12 @@ namespace System_meeter_ext
                                 //-------------------------------------
 
                                 //NETWORK-SOLO=TRUE:
-                                if (app_classes.visual_facts.single_network_form_public == true) {
+                                if (net_form_mode_cache == true) {
                                     app_classes.visual_facts.remote_kill_net_public = true;
                                 }
                                 //NETWORK-SOLO=FALSE:
                                 else {
+                                    uc_collection[2].Dispose();
                                     panel_network_meeter.Controls.Clear();
                                     uc_collection[2] = null;
 
@@ -752,12 +761,13 @@ namespace System_meeter_ext
                         }
 
                         //---------------------------------------------------------------------------(Solo-Form-State)
-                        if (app_classes.visual_facts.single_network_form_public != net_form_mode_cache)
+                        if (app_classes.visual_facts.single_network_form_public != net_form_mode_cache && net_show_cache == true && app_classes.visual_facts.show_usage_monitor_public == true)
                         {
                             if (app_classes.visual_facts.single_network_form_public == true) {
                                 //-------------------------------------
 
                                 //NETWORK-SOLO=TRUE:
+                                uc_collection[2].Dispose();
                                 panel_network_meeter.Controls.Clear();
                                 uc_collection[2] = null;
 

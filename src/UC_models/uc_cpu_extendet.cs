@@ -84,7 +84,7 @@ namespace System_meeter_ext.UC_models
                 // on the same carry-over: once a block is skipped, the flag is not reset again in
                 // this pass, so all remaining waits fall straight through. For example, with 8
                 // logical processors, blocks 0 to 7 start requests and each wait after them waits
-                // for a real answer, while the waits after the skipped blocks 8 to 62 return on
+                // for a real answer, while the waits after the skipped blocks 8 to 63 return on
                 // their first check.
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
@@ -871,6 +871,10 @@ namespace System_meeter_ext.UC_models
 
                     Thread myNewThread_get_thread_speed_63 = new Thread(app_classes.functions.get_CPUSpeed_current);
                     myNewThread_get_thread_speed_63.Start();
+                }
+                while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
+                {
+                    Thread.Sleep(1);
                 }
 
                 // ENDE GET_CPU_SPEED

@@ -200,7 +200,7 @@ namespace System_meeter_ext.UC_models
         /// </summary>
         private void backgroundWorker_network_upload_DoWork(object sender, DoWorkEventArgs e)
         {
-            while (true == true)
+            while (System_meeter_ext.app_classes.ext_data_collection.network_data_collection_running_public == true)
             {
                 //PerformanceCounter upload Network-Traffic
 

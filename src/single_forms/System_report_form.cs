@@ -148,12 +148,14 @@ namespace System_meeter_ext.single_forms
                         double maxClockSpeed = Convert.ToDouble(obj["MaxClockSpeed"]);
                         maxSpeed = maxClockSpeed;
                     }
+                    searcher.Dispose();
 
                     pc = new PerformanceCounter("Processor Information", "% Processor Performance", "_Total");
                     // The first sample of this calculated counter has nothing to compare against
                     // and reads 0, so only the second call's value is used.
                     pc.NextValue();
                     value = pc.NextValue();
+                    pc.Dispose();
                     // Current clock is the maximum scaled by the performance percentage, e.g. 3000
                     // MHz * 85 / 100 = 2550 MHz. If the query returned no processor, maxSpeed
                     // stays 0 and so does the result.
@@ -175,6 +177,7 @@ namespace System_meeter_ext.single_forms
             // The progress steps are fixed and do not depend on which sections are selected. They
             // run from 10 to 100, within the ProgressBar's default range of 0 to 100.
             ext_data_collection.bgW_system_data_collection_progress = 10;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region GPU-Info
@@ -211,6 +214,7 @@ namespace System_meeter_ext.single_forms
                 }
             }
             ext_data_collection.bgW_system_data_collection_progress = 20;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region RAM-Info
@@ -231,6 +235,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 30;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region HDD-Info
@@ -251,6 +256,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 35;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region OS-Info
@@ -270,6 +276,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 40;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region User-Info
@@ -289,6 +296,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 50;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region Software-Info
@@ -308,6 +316,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 60;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region Service-Info
@@ -327,6 +336,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 70;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region Prozess-Info
@@ -346,6 +356,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 80;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
 
             #endregion
             #region Event-Info
@@ -365,6 +376,7 @@ namespace System_meeter_ext.single_forms
 
             }
             ext_data_collection.bgW_system_data_collection_progress = 100;
+            if (this.backgroundWorker_get_data.CancellationPending) { return; }
             // MessageBox.Show blocks this worker thread until the user dismisses it, so the flags
             // below are set only then, and the save dialog cannot open before the message is
             // closed.
@@ -396,7 +408,7 @@ namespace System_meeter_ext.single_forms
             ext_data_collection.get_event_data = this.cbx_event_info.Checked;
             ext_data_collection.get_gpu_data = this.checkBox_gpu_information.Checked;
 
-            if (!this.is_worker_running)
+            if (!this.is_worker_running && !this.backgroundWorker_get_data.IsBusy)
             {
                 ext_data_collection.bgW_system_data_collection_progress = 0;
                 this.progressBar1.Value = 0;

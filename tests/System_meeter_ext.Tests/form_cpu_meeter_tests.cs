@@ -77,6 +77,34 @@ namespace System_meeter_ext.Tests
         }
 
         [Fact]
+        public void a_show_change_with_a_mode_change_gives_one_window_and_a_hidden_meter_stays_hidden()
+        {
+            var form = make(false, false);
+            try
+            {
+                // Shown and detached in one options change: one window.
+                visual_facts.show_gpu_monitor_public = true;
+                visual_facts.single_gpu_form_public = true;
+                run_until(() => uc_network_tests.field<bool>(form, "gpu_show_cache"));
+                Assert.Single(Application.OpenForms.OfType<gpu_form_solo>());
+
+                // Hidden and embedded again in one change: the window closes and nothing is embedded.
+                visual_facts.show_gpu_monitor_public = false;
+                visual_facts.single_gpu_form_public = false;
+                run_until(() => Application.OpenForms.OfType<gpu_form_solo>().Count() == 0);
+                Assert.Empty(Application.OpenForms.OfType<gpu_form_solo>());
+                Assert.Empty(find(form, "panel_gpu_meeter").Controls);
+
+                // Detached while hidden: no window.
+                visual_facts.single_gpu_form_public = true;
+                run_until(() => uc_network_tests.field<bool>(form, "gpu_form_mode_cache"));
+                Assert.Empty(Application.OpenForms.OfType<gpu_form_solo>());
+                Assert.Equal(33 + visual_facts.cpu_meeter_size_public, form.Height);
+            }
+            finally { stop(form); }
+        }
+
+        [Fact]
         public void options_write_the_settings_on_OK_only()
         {
             visual_facts.trans_public = 70;

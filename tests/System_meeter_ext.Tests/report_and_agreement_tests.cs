@@ -25,6 +25,27 @@ namespace System_meeter_ext.Tests
             Assert.True(agreement.IsDisposed);
         }
 
+        [Fact]
+        public void cancel_stops_the_run_and_create_starts_a_new_one()
+        {
+            visual_facts.SIC_mode_public = false;
+            var report = new System_report_form();
+            report.Show();
+            Button button = (Button)report.Controls.Find("button_start_and_create", true)[0];
+            BackgroundWorker worker = uc_network_tests.field<BackgroundWorker>(report, "backgroundWorker_get_data");
+            button.PerformClick();
+            button.PerformClick();
+            // Create at once after Cancel, while the cancelled run is still busy.
+            button.PerformClick();
+            for (int i = 0; i < 500 && worker.IsBusy; i++) { Application.DoEvents(); Thread.Sleep(20); }
+            Assert.False(worker.IsBusy);
+
+            button.PerformClick();
+            Assert.Equal("Cancel Process", button.Text);
+            button.PerformClick();
+            report.Dispose();
+        }
+
         /// <summary>
         /// Answers what a person answers: OK on the "finished" message, then the file name and
         /// Save in the save dialog (Mono's dialogs are forms in Application.OpenForms).
