@@ -32,7 +32,7 @@ namespace System_meeter_ext.single_forms
         {
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
-            this.chart_network_traffic = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart_thread_load = new System.Windows.Forms.DataVisualization.Charting.Chart();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -62,19 +62,19 @@ namespace System_meeter_ext.single_forms
             this.BW_singlethread_test = new System.ComponentModel.BackgroundWorker();
             this.BW_Multithread_test = new System.ComponentModel.BackgroundWorker();
             this.backgroundWorker_total_cpu_performence = new System.ComponentModel.BackgroundWorker();
-            ((System.ComponentModel.ISupportInitialize)(this.chart_network_traffic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_thread_load)).BeginInit();
             this.SuspendLayout();
             // 
-            // chart_network_traffic
+            // chart_thread_load
             // 
-            this.chart_network_traffic.BackColor = System.Drawing.Color.Black;
+            this.chart_thread_load.BackColor = System.Drawing.Color.Black;
             chartArea1.BackColor = System.Drawing.Color.Black;
             chartArea1.Name = "ChartArea1";
-            this.chart_network_traffic.ChartAreas.Add(chartArea1);
-            this.chart_network_traffic.Location = new System.Drawing.Point(3, 174);
-            this.chart_network_traffic.Name = "chart_network_traffic";
-            this.chart_network_traffic.Size = new System.Drawing.Size(580, 180);
-            this.chart_network_traffic.TabIndex = 0;
+            this.chart_thread_load.ChartAreas.Add(chartArea1);
+            this.chart_thread_load.Location = new System.Drawing.Point(3, 174);
+            this.chart_thread_load.Name = "chart_thread_load";
+            this.chart_thread_load.Size = new System.Drawing.Size(580, 180);
+            this.chart_thread_load.TabIndex = 0;
             // 
             // label1
             // 
@@ -390,20 +390,20 @@ namespace System_meeter_ext.single_forms
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.chart_network_traffic);
+            this.Controls.Add(this.chart_thread_load);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "Benchmark_form";
             this.Text = "Benchmark";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Benchmark_form_FormClosed);
-            ((System.ComponentModel.ISupportInitialize)(this.chart_network_traffic)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart_thread_load)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
         }
 
 
-        private Chart chart_network_traffic;
+        private Chart chart_thread_load;
         private Label label1;
         private Label label2;
         private Label label3;

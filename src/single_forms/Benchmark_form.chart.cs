@@ -14,68 +14,65 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private void create_current_diagram_for_load()
         {
-            // Every call clears and re-adds the series, so the series count always matches
-            // threat_count at the moment of the call. A value of 0 leaves the chart empty.
-            int max_seeds = threat_count;
             // Starts at 0 and is incremented before first use, so the thread ids passed on are
             // 1-based: 1 through threat_count. get_color_for_id relies on the same 1-based ids.
             int loop = 0;
             // Without this, each call would stack another full set of series on top of the
             // previous ones.
-            chart_network_traffic.Series.Clear();
-            while (loop != max_seeds)
+            chart_thread_load.Series.Clear();
+            while (loop != threat_count)
             {
                 loop += 1;
                 // The series name is left empty. Lines are told apart only by the colour set
                 // below.
-                System.Windows.Forms.DataVisualization.Charting.Series SD1 = chart_network_traffic.Series.Add("");
-                SD1.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
+                System.Windows.Forms.DataVisualization.Charting.Series series = chart_thread_load.Series.Add("");
+                series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
                 // Samples are added from index 30 down to index 1. Index 30 becomes the leftmost
                 // point and index 1 the rightmost. Reordering these calls reverses or scrambles
                 // the time axis of the line.
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 30));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 29));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 28));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 27));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 26));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 25));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 24));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 23));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 22));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 21));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 20));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 19));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 18));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 17));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 16));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 15));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 14));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 13));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 12));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 11));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 10));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 09));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 08));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 07));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 06));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 05));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 04));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 03));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 02));
-                SD1.Points.AddXY("", get_point_data_for_thread(loop, 01));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 30));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 29));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 28));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 27));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 26));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 25));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 24));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 23));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 22));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 21));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 20));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 19));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 18));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 17));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 16));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 15));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 14));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 13));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 12));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 11));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 10));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 09));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 08));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 07));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 06));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 05));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 04));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 03));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 02));
+                series.Points.AddXY("", get_point_data_for_thread(loop, 01));
                 // The colour is chosen by the same 1-based id as the data, so thread 1 is always
                 // OrangeRed. With 3 threads, for example, the lines are OrangeRed, AliceBlue and
                 // AntiqueWhite.
-                SD1.Color = get_color_for_id(loop);
+                series.Color = get_color_for_id(loop);
             }
 
             // This assumes the chart has at least one chart area. Only that first area is styled.
-            chart_network_traffic.ChartAreas[0].AxisX.LineColor = System.Drawing.Color.Yellow;
-            chart_network_traffic.ChartAreas[0].AxisX.LabelStyle.ForeColor = System.Drawing.Color.Yellow;
-            chart_network_traffic.ChartAreas[0].AxisY.LineColor = System.Drawing.Color.Yellow;
+            chart_thread_load.ChartAreas[0].AxisX.LineColor = System.Drawing.Color.Yellow;
+            chart_thread_load.ChartAreas[0].AxisX.LabelStyle.ForeColor = System.Drawing.Color.Yellow;
+            chart_thread_load.ChartAreas[0].AxisY.LineColor = System.Drawing.Color.Yellow;
             // Only the Y axis gets a yellow major grid. The X axis keeps its default grid colour.
-            chart_network_traffic.ChartAreas[0].AxisY.MajorGrid.LineColor = System.Drawing.Color.Yellow;
-            chart_network_traffic.ChartAreas[0].AxisY.LabelStyle.ForeColor = System.Drawing.Color.Yellow;
+            chart_thread_load.ChartAreas[0].AxisY.MajorGrid.LineColor = System.Drawing.Color.Yellow;
+            chart_thread_load.ChartAreas[0].AxisY.LabelStyle.ForeColor = System.Drawing.Color.Yellow;
 
 
         }

@@ -348,9 +348,6 @@ namespace System_meeter_ext.single_forms
                     thread_9_cachelvl_1 = work_load;
                     break;
                 case 11:
-
-                    // Case 11 maps to the thread_10 fields; the blank line above does not change
-                    // the mapping.
                     thread_10_cachelvl_30 = thread_10_cachelvl_29;
                     thread_10_cachelvl_29 = thread_10_cachelvl_28;
                     thread_10_cachelvl_28 = thread_10_cachelvl_27;

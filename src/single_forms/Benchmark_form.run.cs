@@ -15,11 +15,10 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private void timer_update_visual_data_Tick(object sender, System.EventArgs e)
         {
-            int thread_counter = threat_count;
             int current_id = 0;
             // Visits core ids 1 through threat_count in order. Id 0 is never requested. If
             // threat_count is 0, no core is cached and only the diagram and labels are refreshed.
-            while (!(current_id == thread_counter))
+            while (!(current_id == threat_count))
             {
                 current_id++;
                 // Each core's load is cached under its 1-based id before the diagram is rebuilt,
@@ -288,7 +287,6 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private string convert_points_to_visual_string(ulong points)
         {
-            string final = "";
             string buffer = points.ToString();
             // The first dot is always inserted. The checks below add one more only when digits
             // remain to the left of the previous dot.
@@ -339,8 +337,7 @@ namespace System_meeter_ext.single_forms
             {
                 buffer = buffer.Substring(0, buffer.Length - 43) + "." + buffer.Substring(buffer.Length - 43);
             }
-            final = buffer;
-            return final;
+            return buffer;
         }
         /// <summary>
         /// Formats the elapsed seconds as a time of day. For example, 3725 becomes "01:02:05". From
@@ -348,9 +345,7 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private string calculate_current_time(ulong time_in_s)
         {
-            string final = "";
-            final = TimeSpan.FromSeconds(time_in_s).ToString();
-            return final;
+            return TimeSpan.FromSeconds(time_in_s).ToString();
         }
         private void btn_start_benchmark_Click(object sender, EventArgs e)
         {
@@ -420,13 +415,13 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private void BW_Multithread_test_DoWork(object sender, DoWorkEventArgs e)
         {
-            int thread_count = 0;
-            while (!(threat_count == thread_count))
+            int thread_index = 0;
+            while (!(threat_count == thread_index))
             {
                 var thread = new Thread(benchmark_load_and_count);
                 // Thread names are the 0-based start index, while core ids on the chart start at
                 // 1.
-                thread.Name = thread_count.ToString();
+                thread.Name = thread_index.ToString();
                 // Background threads do not keep the process alive if the form closes during a
                 // run.
                 thread.IsBackground = true;
@@ -434,7 +429,7 @@ namespace System_meeter_ext.single_forms
                 // core is loaded.
                 thread.Priority = ThreadPriority.BelowNormal;
                 thread.Start();
-                thread_count++;
+                thread_index++;
             }
         }
     }
