@@ -11,7 +11,7 @@ namespace System_meeter_ext.UC_models {
         /// complete.
         /// </summary>
         private void Update_visual_design() {
-            bool skip_first_cpu = false;
+            bool ht_is_on = false;
             // ----- Get the number of physical system cpu cores -----
 
             int num_of_cores = functions.get_number_of_physical_cpu_cores();
@@ -23,7 +23,7 @@ namespace System_meeter_ext.UC_models {
                 // When set, row i (for i of 1 and above) is labelled "CPU i/2" and "HTD i%2" using
                 // integer division. For example, row 7 on an 8-thread machine reads "CPU 3" / "HTD
                 // 1", and row 4 reads "CPU 2" / "HTD 0".
-                skip_first_cpu = true;
+                ht_is_on = true;
             }
 
 
@@ -45,7 +45,7 @@ namespace System_meeter_ext.UC_models {
 
                 // Row 0 is "HTD 0" when threads outnumber cores, and "NATV" (native core) when
                 // each core has one thread.
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_htd0.Text = "HTD 0";
                 } else {
                     label_titel_htd0.Text = "NATV";
@@ -74,7 +74,7 @@ namespace System_meeter_ext.UC_models {
 
                 // This is the first paired row: with paired labels, row 1 is the second thread of
                 // core 0.
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     // Row 1 stays on core 0 because the core number advances only every second
                     // row.
                     label_titel_cpu1.Text = "CPU 0";
@@ -100,7 +100,7 @@ namespace System_meeter_ext.UC_models {
                 label_cpu_2_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
                 // Rows with an even index start a new core, so they carry "HTD 0".
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu2.Text = "CPU 1";
                     label_titel_htd2.Text = "HTD 0";
                 } else {
@@ -121,7 +121,7 @@ namespace System_meeter_ext.UC_models {
 
                 // Rows with an odd index are the second thread of the core started on the row
                 // before, so they carry "HTD 1".
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu3.Text = "CPU 1";
                     label_titel_htd3.Text = "HTD 1";
                 } else {
@@ -143,7 +143,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 5) {
                 label_cpu_4_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu4.Text = "CPU 2";
                     label_titel_htd4.Text = "HTD 0";
                 } else {
@@ -165,7 +165,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 6) {
                 label_cpu_5_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu5.Text = "CPU 2";
                     label_titel_htd5.Text = "HTD 1";
                 } else {
@@ -185,7 +185,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 7) {
                 label_cpu_6_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu6.Text = "CPU 3";
                     label_titel_htd6.Text = "HTD 0";
                 } else {
@@ -205,7 +205,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 8) {
                 label_cpu_7_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu7.Text = "CPU 3";
                     label_titel_htd7.Text = "HTD 1";
                 } else {
@@ -225,7 +225,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 9) {
                 label_cpu_8_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu8.Text = "CPU 4";
                     label_titel_htd8.Text = "HTD 0";
                 } else {
@@ -245,7 +245,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 10) {
                 label_cpu_9_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu9.Text = "CPU 4";
                     label_titel_htd9.Text = "HTD 1";
                 } else {
@@ -265,7 +265,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 11) {
                 label_cpu_10_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu10.Text = "CPU 5";
                     label_titel_htd10.Text = "HTD 0";
                 } else {
@@ -284,7 +284,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 12) {
                 label_cpu_11_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu11.Text = "CPU 5";
                     label_titel_htd11.Text = "HTD 1";
                 } else {
@@ -304,7 +304,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 13) {
                 label_cpu_12_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu12.Text = "CPU 6";
                     label_titel_htd12.Text = "HTD 0";
                 } else {
@@ -324,7 +324,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 14) {
                 label_cpu_13_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu13.Text = "CPU 6";
                     label_titel_htd13.Text = "HTD 1";
                 } else {
@@ -344,7 +344,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 15) {
                 label_cpu_14_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu14.Text = "CPU 7";
                     label_titel_htd14.Text = "HTD 0";
                 } else {
@@ -364,7 +364,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 16) {
                 label_cpu_15_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu15.Text = "CPU 7";
                     label_titel_htd15.Text = "HTD 1";
                 } else {
@@ -384,7 +384,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 17) {
                 label_cpu_16_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu16.Text = "CPU 8";
                     label_titel_htd16.Text = "HTD 0";
                 } else {
@@ -404,7 +404,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 18) {
                 label_cpu_17_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu17.Text = "CPU 8";
                     label_titel_htd17.Text = "HTD 1";
                 } else {
@@ -424,7 +424,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 19) {
                 label_cpu_18_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu18.Text = "CPU 9";
                     label_titel_htd18.Text = "HTD 0";
                 } else {
@@ -444,7 +444,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 20) {
                 label_cpu_19_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu19.Text = "CPU 9";
                     label_titel_htd19.Text = "HTD 1";
                 } else {
@@ -464,7 +464,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 21) {
                 label_cpu_20_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu20.Text = "CPU 10";
                     label_titel_htd20.Text = "HTD 0";
                 } else {
@@ -484,7 +484,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 22) {
                 label_cpu_21_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu21.Text = "CPU 10";
                     label_titel_htd21.Text = "HTD 1";
                 } else {
@@ -504,7 +504,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 23) {
                 label_cpu_22_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu22.Text = "CPU 11";
                     label_titel_htd22.Text = "HTD 0";
                 } else {
@@ -524,7 +524,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 24) {
                 label_cpu_23_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu23.Text = "CPU 11";
                     label_titel_htd23.Text = "HTD 1";
                 } else {
@@ -544,7 +544,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 25) {
                 label_cpu_24_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu24.Text = "CPU 12";
                     label_titel_htd24.Text = "HTD 0";
                 } else {
@@ -563,7 +563,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 26) {
                 label_cpu_25_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu25.Text = "CPU 12";
                     label_titel_htd25.Text = "HTD 1";
                 } else {
@@ -583,7 +583,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 27) {
                 label_cpu_26_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu26.Text = "CPU 13";
                     label_titel_htd26.Text = "HTD 0";
                 } else {
@@ -603,7 +603,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 28) {
                 label_cpu_27_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu27.Text = "CPU 13";
                     label_titel_htd27.Text = "HTD 1";
                 } else {
@@ -623,7 +623,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 29) {
                 label_cpu_28_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu28.Text = "CPU 14";
                     label_titel_htd28.Text = "HTD 0";
                 } else {
@@ -642,7 +642,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 30) {
                 label_cpu_29_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu29.Text = "CPU 14";
                     label_titel_htd29.Text = "HTD 1";
                 } else {
@@ -662,7 +662,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 31) {
                 label_cpu_30_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu30.Text = "CPU 15";
                     label_titel_htd30.Text = "HTD 0";
                 } else {
@@ -682,7 +682,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 32) {
                 label_cpu_31_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu31.Text = "CPU 15";
                     label_titel_htd31.Text = "HTD 1";
                 } else {
@@ -701,7 +701,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 33) {
                 label_cpu_32_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu32.Text = "CPU 16";
                     label_titel_htd32.Text = "HTD 0";
                 } else {
@@ -721,7 +721,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 34) {
                 label_cpu_33_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu33.Text = "CPU 16";
                     label_titel_htd33.Text = "HTD 1";
                 } else {
@@ -741,7 +741,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 35) {
                 label_cpu_34_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu34.Text = "CPU 17";
                     label_titel_htd34.Text = "HTD 0";
                 } else {
@@ -760,7 +760,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 36) {
                 label_cpu_35_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu35.Text = "CPU 17";
                     label_titel_htd35.Text = "HTD 1";
                 } else {
@@ -780,7 +780,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 37) {
                 label_cpu_36_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu36.Text = "CPU 18";
                     label_titel_htd36.Text = "HTD 0";
                 } else {
@@ -800,7 +800,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 38) {
                 label_cpu_37_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu37.Text = "CPU 18";
                     label_titel_htd37.Text = "HTD 1";
                 } else {
@@ -820,7 +820,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 39) {
                 label_cpu_38_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu38.Text = "CPU 19";
                     label_titel_htd38.Text = "HTD 0";
                 } else {
@@ -840,7 +840,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 40) {
                 label_cpu_39_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu39.Text = "CPU 19";
                     label_titel_htd39.Text = "HTD 1";
                 } else {
@@ -860,7 +860,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 41) {
                 label_cpu_40_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu40.Text = "CPU 20";
                     label_titel_htd40.Text = "HTD 0";
                 } else {
@@ -880,7 +880,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 42) {
                 label_cpu_41_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu41.Text = "CPU 20";
                     label_titel_htd41.Text = "HTD 1";
                 } else {
@@ -900,7 +900,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 43) {
                 label_cpu_42_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu42.Text = "CPU 21";
                     label_titel_htd42.Text = "HTD 0";
                 } else {
@@ -920,7 +920,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 44) {
                 label_cpu_43_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu43.Text = "CPU 21";
                     label_titel_htd43.Text = "HTD 1";
                 } else {
@@ -940,7 +940,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 45) {
                 label_cpu_44_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu44.Text = "CPU 22";
                     label_titel_htd44.Text = "HTD 0";
                 } else {
@@ -960,7 +960,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 46) {
                 label_cpu_45_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu45.Text = "CPU 22";
                     label_titel_htd45.Text = "HTD 1";
                 } else {
@@ -980,7 +980,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 47) {
                 label_cpu_46_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu46.Text = "CPU 23";
                     label_titel_htd46.Text = "HTD 0";
                 } else {
@@ -1000,7 +1000,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 48) {
                 label_cpu_47_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu47.Text = "CPU 23";
                     label_titel_htd47.Text = "HTD 1";
                 } else {
@@ -1020,7 +1020,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 49) {
                 label_cpu_48_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu48.Text = "CPU 24";
                     label_titel_htd48.Text = "HTD 0";
                 } else {
@@ -1040,7 +1040,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 50) {
                 label_cpu_49_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu49.Text = "CPU 24";
                     label_titel_htd49.Text = "HTD 1";
                 } else {
@@ -1060,7 +1060,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 51) {
                 label_cpu_50_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu50.Text = "CPU 25";
                     label_titel_htd50.Text = "HTD 0";
                 } else {
@@ -1080,7 +1080,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 52) {
                 label_cpu_51_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu51.Text = "CPU 25";
                     label_titel_htd51.Text = "HTD 1";
                 } else {
@@ -1100,7 +1100,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 53) {
                 label_cpu_52_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu52.Text = "CPU 26";
                     label_titel_htd52.Text = "HTD 0";
                 } else {
@@ -1120,7 +1120,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 54) {
                 label_cpu_53_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu53.Text = "CPU 26";
                     label_titel_htd53.Text = "HTD 1";
                 } else {
@@ -1140,7 +1140,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 55) {
                 label_cpu_54_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu54.Text = "CPU 27";
                     label_titel_htd54.Text = "HTD 0";
                 } else {
@@ -1159,7 +1159,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 56) {
                 label_cpu_55_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu55.Text = "CPU 27";
                     label_titel_htd55.Text = "HTD 1";
                 } else {
@@ -1179,7 +1179,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 57) {
                 label_cpu_56_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu56.Text = "CPU 28";
                     label_titel_htd56.Text = "HTD 0";
                 } else {
@@ -1199,7 +1199,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 58) {
                 label_cpu_57_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu57.Text = "CPU 28";
                     label_titel_htd57.Text = "HTD 1";
                 } else {
@@ -1219,7 +1219,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 59) {
                 label_cpu_58_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu58.Text = "CPU 29";
                     label_titel_htd58.Text = "HTD 0";
                 } else {
@@ -1239,7 +1239,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 60) {
                 label_cpu_59_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu59.Text = "CPU 29";
                     label_titel_htd59.Text = "HTD 1";
                 } else {
@@ -1259,7 +1259,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 61) {
                 label_cpu_60_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu60.Text = "CPU 30";
                     label_titel_htd60.Text = "HTD 0";
                 } else {
@@ -1278,7 +1278,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 62) {
                 label_cpu_61_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu61.Text = "CPU 30";
                     label_titel_htd61.Text = "HTD 1";
                 } else {
@@ -1298,7 +1298,7 @@ namespace System_meeter_ext.UC_models {
             if (num_of_thrreds >= 63) {
                 label_cpu_62_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu62.Text = "CPU 31";
                     label_titel_htd62.Text = "HTD 0";
                 } else {
@@ -1320,7 +1320,7 @@ namespace System_meeter_ext.UC_models {
                 // stop here and the size stays at the 64-row value.
                 label_cpu_63_max_tack_val.Text = "/" + colletion_usage_numbers.cpu_tack_max_public.ToString() + "MHz";
 
-                if (skip_first_cpu == true) {
+                if (ht_is_on == true) {
                     label_titel_cpu63.Text = "CPU 31";
                     label_titel_htd63.Text = "HTD 1";
                 } else {

@@ -19,7 +19,7 @@ namespace System_meeter_ext.UC_models
         {
             // Slot 0 is shared. When this flag is true, it shows the overall CPU usage and the
             // first thread's own figure is not shown in slot 0. Otherwise it shows
-            // cpu_usage_1_public. The same check at line 101 picks the label text; both places
+            // cpu_usage_1_public. The same check further down picks the label text; both places
             // have to test the same flag, or slot 0's bar and label will show different sources.
             if (app_classes.visual_facts.cpu_total_usage_display_on_main_public == true)
             {
@@ -125,7 +125,7 @@ namespace System_meeter_ext.UC_models
             // assignment throws, so the reading must not exceed memsize_public.
             progressBar_ram.Value = Convert.ToInt32((app_classes.colletion_usage_numbers.memsize_public - RAMCounter.NextValue()) / 100);
 
-            // Mirrors the choice made for progressBar_cpu_0 at line 16. The label shows the
+            // Mirrors the choice made for progressBar_cpu_0 above. The label shows the
             // overall figure when the flag is set and the first thread's figure otherwise.
             if (app_classes.visual_facts.cpu_total_usage_display_on_main_public == true)
             {
@@ -209,7 +209,7 @@ namespace System_meeter_ext.UC_models
             label_cpu_63_usage_inprozent.Text = Convert.ToString(app_classes.colletion_usage_numbers.cpu_usage_64_public) + "%";
 
             // Shows the same used-memory difference as the bar, but unscaled and with " MB"
-            // appended. RAMCounter.NextValue() is called again here and not reused from line 99,
+            // appended. RAMCounter.NextValue() is called again here and not reused from the bar's,
             // so the label and the bar are not guaranteed to come from one reading.
             label_ram_usage.Text = Convert.ToString(app_classes.colletion_usage_numbers.memsize_public - RAMCounter.NextValue()) + " MB";
 

@@ -11,7 +11,7 @@ namespace System_meeter_ext.UC_models
     {
         /// <summary>
         /// Each pass requests the clock speed for processor indexes 0 up to the smaller of
-        /// int_cores and 64, one after another, then pauses. It runs as a BackgroundWorker DoWork
+        /// thread_count and 64, one after another, then pauses. It runs as a BackgroundWorker DoWork
         /// handler, so it is on a thread-pool thread and not on the UI thread, and it must not
         /// touch controls directly. It stops only through cpu_data_collection_running_public; the
         /// worker's own cancellation request is not consulted.
@@ -21,7 +21,7 @@ namespace System_meeter_ext.UC_models
             // Read once before the loop, so a change in the reported count is only picked up when
             // the worker starts again. Core 0 is requested even if this is 0 or less, because its
             // block has no guard.
-            int int_cores = app_classes.functions.get_system_thread_count();
+            int thread_count = app_classes.functions.get_system_thread_count();
 
             // Checked only once per pass. After it turns false, the worker still finishes every
             // request of the current pass and the pause that follows before it returns. With the
@@ -44,12 +44,11 @@ namespace System_meeter_ext.UC_models
                 // get_current_thread_data_for_id_public. That single shared field is why requests
                 // run strictly one at a time: starting the next request before this one answers
                 // would overwrite the index it reads.
-                Thread myNewThread_get_thread_speed_0 = new Thread(app_classes.functions.get_CPUSpeed_current);
                 // Each request gets a new thread that is never joined or reused, and its end is
                 // noticed only through the flag. A Thread created this way is a foreground thread
                 // by default, so one that is still running keeps the process alive until it
                 // returns.
-                myNewThread_get_thread_speed_0.Start();
+                new Thread(app_classes.functions.get_CPUSpeed_current).Start();
 
                 // Nothing here times out and the running flag is not checked inside this wait, so
                 // the pass moves on only when the flag reads true. This method never sets the flag
@@ -67,19 +66,18 @@ namespace System_meeter_ext.UC_models
 
                 // core1 (wenn vorhanden und an deshalb i > 0)
 
-                if (int_cores > 1)
+                if (thread_count > 1)
                 {
                     // Same handshake as core 0: index first, then flag reset, then start. The
-                    // guard int_cores > n means index n is asked for only when the count exceeds
+                    // guard thread_count > n means index n is asked for only when the count exceeds
                     // it, so a count of 2 covers indexes 0 and 1.
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 1;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_1 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_1.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
 
-                // When int_cores is 1 the block above is skipped, so the flag still holds the true
+                // When thread_count is 1 the block above is skipped, so the flag still holds the true
                 // left by the core 0 answer and this wait passes at once. Every later wait relies
                 // on the same carry-over: once a block is skipped, the flag is not reset again in
                 // this pass, so all remaining waits fall straight through. For example, with 8
@@ -93,13 +91,12 @@ namespace System_meeter_ext.UC_models
 
                 // core2 (wenn vorhanden und an deshalb i > 1)
 
-                if (int_cores > 2)
+                if (thread_count > 2)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 2;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_2 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_2.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
 
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
@@ -109,13 +106,12 @@ namespace System_meeter_ext.UC_models
 
                 //core3 (wenn vorhanden und an deshalb i > 2)
 
-                if (int_cores > 3)
+                if (thread_count > 3)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 3;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_3 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_3.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
@@ -123,171 +119,158 @@ namespace System_meeter_ext.UC_models
                 }
 
                 // From here on each block repeats the core 1 pattern: index n is guarded by
-                // int_cores > n and written as n. Guard and index must stay paired, or a processor
+                // thread_count > n and written as n. Guard and index must stay paired, or a processor
                 // is asked for twice or skipped.
-                if (int_cores > 4)
+                if (thread_count > 4)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 4;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_4 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_4.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 5)
+                if (thread_count > 5)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 5;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_5 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_5.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 6)
+                if (thread_count > 6)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 6;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_6 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_6.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 7)
+                if (thread_count > 7)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 7;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_7 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_7.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 8)
+                if (thread_count > 8)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 8;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_8 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_8.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 9)
+                if (thread_count > 9)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 9;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_9 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_9.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 10)
+                if (thread_count > 10)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 10;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_10 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_10.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 11)
+                if (thread_count > 11)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 11;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_11 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_11.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 12)
+                if (thread_count > 12)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 12;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_12 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_12.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 13)
+                if (thread_count > 13)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 13;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_13 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_13.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 14)
+                if (thread_count > 14)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 14;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_14 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_14.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 15)
+                if (thread_count > 15)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 15;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_15 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_15.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 16)
+                if (thread_count > 16)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 16;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_16 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_16.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 // Blocks beyond the processor count cost one flag check each, so the unused blocks
                 // up to 63 add almost nothing to a pass on smaller machines.
@@ -296,581 +279,534 @@ namespace System_meeter_ext.UC_models
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 17)
+                if (thread_count > 17)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 17;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_17 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_17.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 18)
+                if (thread_count > 18)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 18;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_18 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_18.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 19)
+                if (thread_count > 19)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 19;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_19 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_19.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 20)
+                if (thread_count > 20)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 20;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_20 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_20.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 21)
+                if (thread_count > 21)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 21;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_21 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_21.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 22)
+                if (thread_count > 22)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 22;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_22 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_22.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 23)
+                if (thread_count > 23)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 23;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_23 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_23.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 24)
+                if (thread_count > 24)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 24;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_24 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_24.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 25)
+                if (thread_count > 25)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 25;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_25 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_25.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 26)
+                if (thread_count > 26)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 26;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_26 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_26.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 27)
+                if (thread_count > 27)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 27;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_27 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_27.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 28)
+                if (thread_count > 28)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 28;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_28 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_28.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 29)
+                if (thread_count > 29)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 29;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_29 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_29.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
 
-                if (int_cores > 30)
+                if (thread_count > 30)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 30;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_30 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_30.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 31)
+                if (thread_count > 31)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 31;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_31 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_31.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 32)
+                if (thread_count > 32)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 32;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_32 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_32.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 33)
+                if (thread_count > 33)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 33;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_33 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_33.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 34)
+                if (thread_count > 34)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 34;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_34 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_34.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 35)
+                if (thread_count > 35)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 35;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_35 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_35.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 36)
+                if (thread_count > 36)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 36;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_36 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_36.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 37)
+                if (thread_count > 37)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 37;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_37 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_37.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 38)
+                if (thread_count > 38)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 38;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_38 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_38.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 39)
+                if (thread_count > 39)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 39;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_39 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_39.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 40)
+                if (thread_count > 40)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 40;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_40 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_40.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 41)
+                if (thread_count > 41)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 41;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_41 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_41.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 42)
+                if (thread_count > 42)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 42;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_42 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_42.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 43)
+                if (thread_count > 43)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 43;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_43 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_43.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 44)
+                if (thread_count > 44)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 44;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_44 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_44.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 45)
+                if (thread_count > 45)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 45;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_45 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_45.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 46)
+                if (thread_count > 46)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 46;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_46 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_46.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 47)
+                if (thread_count > 47)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 47;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_47 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_47.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 48)
+                if (thread_count > 48)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 48;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_48 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_48.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 49)
+                if (thread_count > 49)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 49;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_49 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_49.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 50)
+                if (thread_count > 50)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 50;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_50 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_50.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 51)
+                if (thread_count > 51)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 51;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_51 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_51.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 52)
+                if (thread_count > 52)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 52;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_52 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_52.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 53)
+                if (thread_count > 53)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 53;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_53 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_53.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 54)
+                if (thread_count > 54)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 54;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_54 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_54.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 55)
+                if (thread_count > 55)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 55;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_55 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_55.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 56)
+                if (thread_count > 56)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 56;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_56 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_56.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 57)
+                if (thread_count > 57)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 57;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_57 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_57.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 58)
+                if (thread_count > 58)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 58;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_58 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_58.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 59)
+                if (thread_count > 59)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 59;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_59 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_59.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 60)
+                if (thread_count > 60)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 60;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_60 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_60.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 61)
+                if (thread_count > 61)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 61;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_61 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_61.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
-                if (int_cores > 62)
+                if (thread_count > 62)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 62;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_62 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_62.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
                     Thread.Sleep(1);
                 }
                 // Index 63 is the highest one asked for, so at most 64 logical processors are
-                // covered per pass, whatever int_cores reports. A count of 128 still yields only
+                // covered per pass, whatever thread_count reports. A count of 128 still yields only
                 // indexes 0 to 63.
-                if (int_cores > 63)
+                if (thread_count > 63)
                 {
                     colletion_usage_numbers.get_current_thread_data_for_id_public = 63;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = false;
 
-                    Thread myNewThread_get_thread_speed_63 = new Thread(app_classes.functions.get_CPUSpeed_current);
-                    myNewThread_get_thread_speed_63.Start();
+                    new Thread(app_classes.functions.get_CPUSpeed_current).Start();
                 }
                 while (colletion_usage_numbers.thread_speed_request_flag_received_public == false)
                 {
