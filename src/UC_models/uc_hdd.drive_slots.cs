@@ -129,8 +129,7 @@ namespace System_meeter_ext.UC_models
                     // Each panel is placed 33 px below the one before, and the control ends 30 px
                     // below the last panel's top. If panel 1 sits at Y 20, panel 2 goes to Y 53
                     // and Height becomes 83.
-                    int local_int_ = this.panel_hdd_1.Location.Y;
-                    panel_hdd_2.Location = new Point(0, local_int_ + 33);
+                    panel_hdd_2.Location = new Point(0, this.panel_hdd_1.Location.Y + 33);
     
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_2.Location.Y + 30;
                     this.Height = this.panel_hdd_2.Location.Y + 30;
@@ -181,10 +180,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_3.Text = drv_array[2].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_2.Location.Y;
                     // Panel 3 goes 33 px below panel 2. Assuming panel 1 at Y 20, that is Y 86 and
                     // Height 116.
-                    panel_hdd_3.Location = new Point(0, local_int + 33);
+                    panel_hdd_3.Location = new Point(0, this.panel_hdd_2.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_3.Location.Y + 30;
                     this.Height = this.panel_hdd_3.Location.Y + 30;
@@ -234,10 +232,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_4.Text = drv_array[3].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_3.Location.Y;
                     // Panel 4 goes 33 px below panel 3. Assuming panel 1 at Y 20, that is Y 119
                     // and Height 149.
-                    panel_hdd_4.Location = new Point(0, local_int + 33);
+                    panel_hdd_4.Location = new Point(0, this.panel_hdd_3.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_4.Location.Y + 30;
                     this.Height = this.panel_hdd_4.Location.Y + 30;
@@ -287,10 +284,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_5.Text = drv_array[4].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_4.Location.Y;
                     // Panel 5 goes 33 px below panel 4. Assuming panel 1 at Y 20, that is Y 152
                     // and Height 182.
-                    panel_hdd_5.Location = new Point(0, local_int + 33);
+                    panel_hdd_5.Location = new Point(0, this.panel_hdd_4.Location.Y + 33);
                     
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_5.Location.Y + 30;
                     this.Height = this.panel_hdd_5.Location.Y + 30;
@@ -340,10 +336,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_6.Text = drv_array[5].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_5.Location.Y;
                     // Panel 6 goes 33 px below panel 5. Assuming panel 1 at Y 20, that is Y 185
                     // and Height 215.
-                    panel_hdd_6.Location = new Point(0, local_int + 33);
+                    panel_hdd_6.Location = new Point(0, this.panel_hdd_5.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_6.Location.Y + 30;
                     this.Height = this.panel_hdd_6.Location.Y + 30;
@@ -394,10 +389,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_7.Text = drv_array[6].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_6.Location.Y;
                     // Panel 7 goes 33 px below panel 6. Assuming panel 1 at Y 20, that is Y 218
                     // and Height 248.
-                    panel_hdd_7.Location = new Point(0, local_int + 33);
+                    panel_hdd_7.Location = new Point(0, this.panel_hdd_6.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_7.Location.Y + 30;
                     this.Height = this.panel_hdd_7.Location.Y + 30;
@@ -448,10 +442,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_8.Text = drv_array[7].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_7.Location.Y;
                     // Panel 8 goes 33 px below panel 7. Assuming panel 1 at Y 20, that is Y 251
                     // and Height 281.
-                    panel_hdd_8.Location = new Point(0, local_int + 33);
+                    panel_hdd_8.Location = new Point(0, this.panel_hdd_7.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_8.Location.Y + 30;
                     this.Height = this.panel_hdd_8.Location.Y + 30;
@@ -501,10 +494,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_9.Text = drv_array[8].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_8.Location.Y;
                     // Panel 9 goes 33 px below panel 8. Assuming panel 1 at Y 20, that is Y 284
                     // and Height 314.
-                    panel_hdd_9.Location = new Point(0, local_int + 33);
+                    panel_hdd_9.Location = new Point(0, this.panel_hdd_8.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_9.Location.Y + 30;
                     this.Height = this.panel_hdd_9.Location.Y + 30;
@@ -554,10 +546,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_10.Text = drv_array[9].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_9.Location.Y;
                     // Panel 10 goes 33 px below panel 9. Assuming panel 1 at Y 20, that is Y 317
                     // and Height 347.
-                    panel_hdd_10.Location = new Point(0, local_int + 33);
+                    panel_hdd_10.Location = new Point(0, this.panel_hdd_9.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_10.Location.Y + 30;
                     this.Height = this.panel_hdd_10.Location.Y + 30;
@@ -608,10 +599,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_11.Text = drv_array[10].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_10.Location.Y;
                     // Panel 11 goes 33 px below panel 10. Assuming panel 1 at Y 20, that is Y 350
                     // and Height 380.
-                    panel_hdd_11.Location = new Point(0, local_int + 33);
+                    panel_hdd_11.Location = new Point(0, this.panel_hdd_10.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_11.Location.Y + 30;
                     this.Height = this.panel_hdd_11.Location.Y + 30;
@@ -662,10 +652,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_12.Text = drv_array[11].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_11.Location.Y;
                     // Panel 12 goes 33 px below panel 11. Assuming panel 1 at Y 20, that is Y 383
                     // and Height 413.
-                    panel_hdd_12.Location = new Point(0, local_int + 33);
+                    panel_hdd_12.Location = new Point(0, this.panel_hdd_11.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_12.Location.Y + 30;
                     this.Height = this.panel_hdd_12.Location.Y + 30;
@@ -716,10 +705,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_13.Text = drv_array[12].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_12.Location.Y;
                     // Panel 13 goes 33 px below panel 12. Assuming panel 1 at Y 20, that is Y 416
                     // and Height 446.
-                    panel_hdd_13.Location = new Point(0, local_int + 33);
+                    panel_hdd_13.Location = new Point(0, this.panel_hdd_12.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_13.Location.Y + 30;
                     this.Height = this.panel_hdd_13.Location.Y + 30;
@@ -770,10 +758,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_14.Text = drv_array[13].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_13.Location.Y;
                     // Panel 14 goes 33 px below panel 13. Assuming panel 1 at Y 20, that is Y 449
                     // and Height 479.
-                    panel_hdd_14.Location = new Point(0, local_int + 33);
+                    panel_hdd_14.Location = new Point(0, this.panel_hdd_13.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_14.Location.Y + 30;
                     this.Height = this.panel_hdd_14.Location.Y + 30;
@@ -824,10 +811,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_15.Text = drv_array[14].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_14.Location.Y;
                     // Panel 15 goes 33 px below panel 14. Assuming panel 1 at Y 20, that is Y 482
                     // and Height 512.
-                    panel_hdd_15.Location = new Point(0, local_int + 33);
+                    panel_hdd_15.Location = new Point(0, this.panel_hdd_14.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_15.Location.Y + 30;
                     this.Height = this.panel_hdd_15.Location.Y + 30;
@@ -878,10 +864,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_16.Text = drv_array[15].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_15.Location.Y;
                     // Panel 16 goes 33 px below panel 15. Assuming panel 1 at Y 20, that is Y 515
                     // and Height 545.
-                    panel_hdd_16.Location = new Point(0, local_int + 33);
+                    panel_hdd_16.Location = new Point(0, this.panel_hdd_15.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_16.Location.Y + 30;
                     this.Height = this.panel_hdd_16.Location.Y + 30;
@@ -932,10 +917,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_17.Text = drv_array[16].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_16.Location.Y;
                     // Panel 17 goes 33 px below panel 16. Assuming panel 1 at Y 20, that is Y 548
                     // and Height 578.
-                    panel_hdd_17.Location = new Point(0, local_int + 33);
+                    panel_hdd_17.Location = new Point(0, this.panel_hdd_16.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_17.Location.Y + 30;
                     this.Height = this.panel_hdd_17.Location.Y + 30;
@@ -986,10 +970,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_18.Text = drv_array[17].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_17.Location.Y;
                     // Panel 18 goes 33 px below panel 17. Assuming panel 1 at Y 20, that is Y 581
                     // and Height 611.
-                    panel_hdd_18.Location = new Point(0, local_int + 33);
+                    panel_hdd_18.Location = new Point(0, this.panel_hdd_17.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_18.Location.Y + 30;
                     this.Height = this.panel_hdd_18.Location.Y + 30;
@@ -1040,10 +1023,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_19.Text = drv_array[18].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_18.Location.Y;
                     // Panel 19 goes 33 px below panel 18. Assuming panel 1 at Y 20, that is Y 614
                     // and Height 644.
-                    panel_hdd_19.Location = new Point(0, local_int + 33);
+                    panel_hdd_19.Location = new Point(0, this.panel_hdd_18.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_19.Location.Y + 30;
                     this.Height = this.panel_hdd_19.Location.Y + 30;
@@ -1094,10 +1076,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_20.Text = drv_array[19].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_19.Location.Y;
                     // Panel 20 goes 33 px below panel 19. Assuming panel 1 at Y 20, that is Y 647
                     // and Height 677.
-                    panel_hdd_20.Location = new Point(0, local_int + 33);
+                    panel_hdd_20.Location = new Point(0, this.panel_hdd_19.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_20.Location.Y + 30;
                     this.Height = this.panel_hdd_20.Location.Y + 30;
@@ -1148,10 +1129,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_21.Text = drv_array[20].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_20.Location.Y;
                     // Panel 21 goes 33 px below panel 20. Assuming panel 1 at Y 20, that is Y 680
                     // and Height 710.
-                    panel_hdd_21.Location = new Point(0, local_int + 33);
+                    panel_hdd_21.Location = new Point(0, this.panel_hdd_20.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_21.Location.Y + 30;
                     this.Height = this.panel_hdd_21.Location.Y + 30;
@@ -1202,10 +1182,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_22.Text = drv_array[21].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_21.Location.Y;
                     // Panel 22 goes 33 px below panel 21. Assuming panel 1 at Y 20, that is Y 713
                     // and Height 743.
-                    panel_hdd_22.Location = new Point(0, local_int + 33);
+                    panel_hdd_22.Location = new Point(0, this.panel_hdd_21.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_22.Location.Y + 30;
                     this.Height = this.panel_hdd_22.Location.Y + 30;
@@ -1256,10 +1235,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_23.Text = drv_array[22].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_22.Location.Y;
                     // Panel 23 goes 33 px below panel 22. Assuming panel 1 at Y 20, that is Y 746
                     // and Height 776.
-                    panel_hdd_23.Location = new Point(0, local_int + 33);
+                    panel_hdd_23.Location = new Point(0, this.panel_hdd_22.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_23.Location.Y + 30;
                     this.Height = this.panel_hdd_23.Location.Y + 30;
@@ -1310,10 +1288,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_24.Text = drv_array[23].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_23.Location.Y;
                     // Panel 24 goes 33 px below panel 23. Assuming panel 1 at Y 20, that is Y 779
                     // and Height 809.
-                    panel_hdd_24.Location = new Point(0, local_int + 33);
+                    panel_hdd_24.Location = new Point(0, this.panel_hdd_23.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_24.Location.Y + 30;
                     this.Height = this.panel_hdd_24.Location.Y + 30;
@@ -1364,10 +1341,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_25.Text = drv_array[24].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_24.Location.Y;
                     // Panel 25 goes 33 px below panel 24. Assuming panel 1 at Y 20, that is Y 812
                     // and Height 842.
-                    panel_hdd_25.Location = new Point(0, local_int + 33);
+                    panel_hdd_25.Location = new Point(0, this.panel_hdd_24.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_25.Location.Y + 30;
                     this.Height = this.panel_hdd_25.Location.Y + 30;
@@ -1418,10 +1394,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_26.Text = drv_array[25].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_25.Location.Y;
                     // Panel 26 goes 33 px below panel 25. Assuming panel 1 at Y 20, that is Y 845
                     // and Height 875.
-                    panel_hdd_26.Location = new Point(0, local_int + 33);
+                    panel_hdd_26.Location = new Point(0, this.panel_hdd_25.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_26.Location.Y + 30;
                     this.Height = this.panel_hdd_26.Location.Y + 30;
@@ -1472,10 +1447,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_27.Text = drv_array[26].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_26.Location.Y;
                     // Panel 27 goes 33 px below panel 26. Assuming panel 1 at Y 20, that is Y 878
                     // and Height 908.
-                    panel_hdd_27.Location = new Point(0, local_int + 33);
+                    panel_hdd_27.Location = new Point(0, this.panel_hdd_26.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_27.Location.Y + 30;
                     this.Height = this.panel_hdd_27.Location.Y + 30;
@@ -1526,10 +1500,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_28.Text = drv_array[27].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_27.Location.Y;
                     // Panel 28 goes 33 px below panel 27. Assuming panel 1 at Y 20, that is Y 911
                     // and Height 941.
-                    panel_hdd_28.Location = new Point(0, local_int + 33);
+                    panel_hdd_28.Location = new Point(0, this.panel_hdd_27.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_28.Location.Y + 30;
                     this.Height = this.panel_hdd_28.Location.Y + 30;
@@ -1580,10 +1553,9 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_29.Text = drv_array[28].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_28.Location.Y;
                     // Panel 29 goes 33 px below panel 28. Assuming panel 1 at Y 20, that is Y 944
                     // and Height 974.
-                    panel_hdd_29.Location = new Point(0, local_int + 33);
+                    panel_hdd_29.Location = new Point(0, this.panel_hdd_28.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_29.Location.Y + 30;
                     this.Height = this.panel_hdd_29.Location.Y + 30;
@@ -1634,11 +1606,10 @@ namespace System_meeter_ext.UC_models
                 label_hdd_name_30.Text = drv_array[29].Name.ToString();
                 if (non_design == false)
                 {
-                    int local_int = this.panel_hdd_29.Location.Y;
                     // Panel 30 goes 33 px below panel 29. Assuming panel 1 at Y 20, that is Y 977
                     // and Height 1007. In general Height is panel 1's Y plus 33 times (count minus
                     // 1) plus 30.
-                    panel_hdd_30.Location = new Point(0, local_int + 33);
+                    panel_hdd_30.Location = new Point(0, this.panel_hdd_29.Location.Y + 33);
                 
                     visual_facts.net_and_hdd_usage_pos_public = this.panel_hdd_30.Location.Y + 30;
                     this.Height = this.panel_hdd_30.Location.Y + 30;
