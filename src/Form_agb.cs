@@ -28,8 +28,7 @@ namespace System_meeter_ext{
                 app_classes.visual_facts.SIC_mode_public = true;
 
 
-                single_forms.System_report_form isf = new single_forms.System_report_form();
-                isf.ShowDialog();
+                new single_forms.System_report_form().ShowDialog();
 
 
             }

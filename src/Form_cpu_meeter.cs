@@ -98,7 +98,7 @@ namespace System_meeter_ext
             
             label_vram_value.Text = app_classes.functions.get_VRAM_Size(false) + " MB";     //--> VRAM
             label_ram_size_for_titel.Text = app_classes.functions.get_RAM_size().ToString() + " MB";    //--> RAM
-            string gpu_NAME = app_classes.functions.get_VRAM_Size(true);
+            string vram_list = app_classes.functions.get_VRAM_Size(true);
             
             // The label and the tooltip title use the two variants of the name getter.
             label_gpu_name_value.Text = app_classes.functions.get_gpu_name(true);       //--> G-PU

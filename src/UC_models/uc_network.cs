@@ -364,8 +364,8 @@ namespace System_meeter_ext.UC_models
         {
             //The Value must be in KB/s. Therefore we divide the bytes by 1024
 
-            label_net_upstream_value.Text = (System_meeter_ext.app_classes.colletion_usage_numbers.upload_speed_public / (float)1024).ToString() + " KB/s";
-            label_net_downstream_value.Text = (System_meeter_ext.app_classes.colletion_usage_numbers.download_speed_public / (float)1024).ToString() + " KB/s";
+            label_net_upstream_value.Text = (System_meeter_ext.app_classes.colletion_usage_numbers.upload_speed_public / 1024).ToString() + " KB/s";
+            label_net_downstream_value.Text = (System_meeter_ext.app_classes.colletion_usage_numbers.download_speed_public / 1024).ToString() + " KB/s";
 
             //v2.5.0: label Network-Traffik -> includes number of network-interfaces
 
@@ -382,7 +382,7 @@ namespace System_meeter_ext.UC_models
             // Convert.ToUInt32 rounds to the nearest whole number, with ties going to even. For
             // example, 1536 bytes/s gives 1.5, which becomes 2 KB/s, and 2560 bytes/s gives 2.5,
             // which also becomes 2 KB/s.
-            arrayDividerInterim_down = (float)System.Convert.ToUInt32((System_meeter_ext.app_classes.colletion_usage_numbers.download_speed_public / (float)1024));
+            arrayDividerInterim_down = System.Convert.ToUInt32((System_meeter_ext.app_classes.colletion_usage_numbers.download_speed_public / 1024));
             arrayDivider_down = System.Convert.ToUInt32(arrayDividerInterim_down);
             // The shift must go from slot 1 upward, so each slot copies its newer neighbour before
             // that neighbour is overwritten. Doing it in reverse would copy the newest value into
@@ -403,7 +403,7 @@ namespace System_meeter_ext.UC_models
 
             long arrayDivider_up = 0;
             float arrayDividerInterim_up = 0;
-            arrayDividerInterim_up = (float)System.Convert.ToUInt32((System_meeter_ext.app_classes.colletion_usage_numbers.upload_speed_public / (float)1024));
+            arrayDividerInterim_up = System.Convert.ToUInt32((System_meeter_ext.app_classes.colletion_usage_numbers.upload_speed_public / 1024));
             // The same rounding applies to upload as to download.
             arrayDivider_up = System.Convert.ToUInt32(arrayDividerInterim_up);
             // The shift order here follows the same rule as for the download slots.
@@ -440,7 +440,7 @@ namespace System_meeter_ext.UC_models
             accu_state = SystemInformation.PowerStatus.BatteryChargeStatus.ToString();
             // BatteryLifePercent is a fraction, so it is scaled to percent. For example, 0.87
             // becomes 87.
-            accu_life = SystemInformation.PowerStatus.BatteryLifePercent * (float)100;
+            accu_life = SystemInformation.PowerStatus.BatteryLifePercent * 100;
 
             // The text reads as the charge status name followed by the level, for example "High
             // 87%".
@@ -463,7 +463,7 @@ namespace System_meeter_ext.UC_models
             {
                 // The bar keeps the default 0–100 range, because InitializeComponent does not
                 // change Minimum or Maximum.
-                progressBar_accu_life.Value = (int)Convert.ToInt16(SystemInformation.PowerStatus.BatteryLifePercent * (float)100);
+                progressBar_accu_life.Value = Convert.ToInt16(SystemInformation.PowerStatus.BatteryLifePercent * 100);
             }
 
         }

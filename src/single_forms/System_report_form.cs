@@ -127,16 +127,15 @@ namespace System_meeter_ext.single_forms
                     ManagementObject mo = new ManagementObject("Win32_Processor.DeviceID='CPU0'");
                     // Reads only the processor with DeviceID 'CPU0'. The unboxing cast needs the
                     // value to be a uint and throws otherwise.
-                    uint sp = (uint)(mo.Properties["CurrentClockSpeed"].Value);
+                    uint current_clock_speed = (uint)(mo.Properties["CurrentClockSpeed"].Value);
                     mo.Dispose();
-                    ext_data_collection.system_data_collection += "\r\nCPU-Current System Speed: " + sp + " MHz";
+                    ext_data_collection.system_data_collection += "\r\nCPU-Current System Speed: " + current_clock_speed + " MHz";
 
                     //get the current Tact rate 
                     PerformanceCounter pc;
                     double value;
                     double maxSpeed = 0;
                     double current_tack;
-                    int loop_number_of_threads = (int)colletion_usage_numbers.get_current_thread_data_for_id_public;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = true;
 
                     ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT *, Name FROM Win32_Processor");
@@ -145,8 +144,7 @@ namespace System_meeter_ext.single_forms
                     foreach (ManagementObject obj in searcher.Get())
                     {
 
-                        double maxClockSpeed = Convert.ToDouble(obj["MaxClockSpeed"]);
-                        maxSpeed = maxClockSpeed;
+                        maxSpeed = Convert.ToDouble(obj["MaxClockSpeed"]);
                     }
                     searcher.Dispose();
 
@@ -470,8 +468,7 @@ namespace System_meeter_ext.single_forms
                     {
                         // OpenFile creates or truncates the chosen file. Closing it at once
                         // releases the handle before WriteFile opens the same path.
-                        FileStream fs = (FileStream)sd.OpenFile();
-                        fs.Close();
+                        sd.OpenFile().Close();
                         text_data.WriteFile(sd.FileName, ext_data_collection.system_data_collection);
                         // Hands the path to the shell, which opens it in the program associated
                         // with .txt files.
